@@ -496,7 +496,7 @@ namespace WindowsApplication1
         {
             // A custom URI scheme only opens if a handler for that scheme is registered on the
             // machine. Otherwise Process.Start throws Win32Exception, and nothing here catches it.
-            System.Diagnostics.Process.Start("tencent://message/?uin=100000001&amp;Site=&amp;Menu=yes");
+            System.Diagnostics.Process.Start("tencent://message/?uin=100000001&Site=&Menu=yes");
         }
     }
 }

@@ -66,7 +66,7 @@ namespace WindowsApplication1.Tests
         [InlineData("Button1", "http://pc.1688.com/product/operate.htm?key=k_quannnengdianzhang1119")]
         [InlineData("Button2", "http://pc.1688.com/product/operate.htm?key=k_plfzdp_yjfzsp&tracelog=app_map_yjfzsp")]
         [InlineData("Button3", "http://www.toolshop.example")]
-        [InlineData("Button4", "tencent://message/?uin=100000001&amp;Site=&amp;Menu=yes")]
+        [InlineData("Button4", "tencent://message/?uin=100000001&Site=&Menu=yes")]
         [InlineData("Button5", "http://pc.1688.com/product/operate.htm?key=k_zdcfpjzs&tracelog=app_map_zdcfpjzs")]
         [InlineData("Button7", "http://pc.1688.com/product/operate.htm?key=k_quannnengdianzhang1119")]
         public void ButtonHandsItsAddressToTheShell(string button, string address)
