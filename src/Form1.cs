@@ -69,7 +69,7 @@ namespace WindowsApplication1
             //
             //Button1
             //
-            this.Button1.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button1.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button1.Location = new System.Drawing.Point(49, 352);
             this.Button1.Name = "Button1";
             this.Button1.Size = new System.Drawing.Size(148, 42);
@@ -79,7 +79,7 @@ namespace WindowsApplication1
             //
             //Button2
             //
-            this.Button2.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button2.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button2.Location = new System.Drawing.Point(438, 203);
             this.Button2.Name = "Button2";
             this.Button2.Size = new System.Drawing.Size(179, 42);
@@ -90,7 +90,7 @@ namespace WindowsApplication1
             //Label2
             //
             this.Label2.AutoSize = true;
-            this.Label2.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Label2.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Label2.Location = new System.Drawing.Point(199, 414);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(258, 21);
@@ -100,7 +100,7 @@ namespace WindowsApplication1
             //Label4
             //
             this.Label4.AutoSize = true;
-            this.Label4.Font = new System.Drawing.Font("微软雅黑", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Label4.Font = new System.Drawing.Font("微软雅黑", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Label4.Location = new System.Drawing.Point(12, 9);
             this.Label4.Name = "Label4";
             this.Label4.Size = new System.Drawing.Size(699, 62);
@@ -110,7 +110,7 @@ namespace WindowsApplication1
             //Label5
             //
             this.Label5.AutoSize = true;
-            this.Label5.Font = new System.Drawing.Font("微软雅黑", 15f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Label5.Font = new System.Drawing.Font("微软雅黑", 15f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Label5.Location = new System.Drawing.Point(31, 110);
             this.Label5.Name = "Label5";
             this.Label5.Size = new System.Drawing.Size(664, 54);
@@ -120,7 +120,7 @@ namespace WindowsApplication1
             //Label6
             //
             this.Label6.AutoSize = true;
-            this.Label6.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Label6.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Label6.Location = new System.Drawing.Point(410, 248);
             this.Label6.Name = "Label6";
             this.Label6.Size = new System.Drawing.Size(314, 42);
@@ -129,7 +129,7 @@ namespace WindowsApplication1
             //
             //Button5
             //
-            this.Button5.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button5.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button5.Location = new System.Drawing.Point(203, 352);
             this.Button5.Name = "Button5";
             this.Button5.Size = new System.Drawing.Size(153, 42);
@@ -156,7 +156,7 @@ namespace WindowsApplication1
             //
             //Button7
             //
-            this.Button7.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button7.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button7.Location = new System.Drawing.Point(362, 352);
             this.Button7.Name = "Button7";
             this.Button7.Size = new System.Drawing.Size(129, 42);
@@ -183,7 +183,7 @@ namespace WindowsApplication1
             //
             //Button3
             //
-            this.Button3.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button3.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button3.Location = new System.Drawing.Point(497, 352);
             this.Button3.Name = "Button3";
             this.Button3.Size = new System.Drawing.Size(129, 42);
@@ -193,7 +193,7 @@ namespace WindowsApplication1
             //
             //Button4
             //
-            this.Button4.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(134));
+            this.Button4.Font = new System.Drawing.Font("宋体", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Button4.Location = new System.Drawing.Point(49, 404);
             this.Button4.Name = "Button4";
             this.Button4.Size = new System.Drawing.Size(129, 42);
